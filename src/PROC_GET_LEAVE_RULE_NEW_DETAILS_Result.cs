@@ -1,0 +1,16 @@
+using System;
+
+namespace WebApplication.Models
+{
+    public class PROC_GET_LEAVE_RULE_NEW_DETAILS_Result
+    {
+        public long LR_REC_ID { get; set; }
+        public string LR_CODE { get; set; }
+        public string LR_CATEGORYID { get; set; }
+        public Nullable<decimal> LR_ALLOTMENT { get; set; }
+        public Nullable<decimal> LR_ACCUMULATION { get; set; }
+        public Nullable<bool> LR_ISDELETED { get; set; }
+        public Nullable<System.DateTime> LR_DELETEDDATE { get; set; }
+        public string LeaveID { get; set; }
+    }
+}

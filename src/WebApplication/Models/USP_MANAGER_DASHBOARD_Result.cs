@@ -1,0 +1,11 @@
+using System;
+using System.Web;
+
+namespace WebApplication.Models
+{
+    public class USP_MANAGER_DASHBOARD_Result
+    {
+        public string XValue { get; set; }
+        public Nullable<int> YValue { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace WebApplication.Models
+{
+    using System;
+    
+    public partial class vw_aspnet_WebPartState_Shared
+    {
+        public System.Guid PathId { get; set; }
+        public Nullable<int> DataSize { get; set; }
+        public System.DateTime LastUpdatedDate { get; set; }
+    }
+}
