@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public class Sp_GetEmpCode_Result
+    {
+    }
+}

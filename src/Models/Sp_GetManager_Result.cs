@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public class Sp_GetManager_Result
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public class sp_Bind_LeaveChart_Result
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public class sp_GetComOffDateList_BYEMPID_Result
+    {
+    }
+}

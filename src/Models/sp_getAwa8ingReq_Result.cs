@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public class sp_getAwa8ingReq_Result
+    {
+    }
+}

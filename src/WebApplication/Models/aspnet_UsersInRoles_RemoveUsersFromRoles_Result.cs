@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public class aspnet_UsersInRoles_RemoveUsersFromRoles_Result
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace WebApplication.Models
+{
+    using System.Data.Entity;
+
+    public class ApplicationDbContext : DbContext
+    {
+    }
+}

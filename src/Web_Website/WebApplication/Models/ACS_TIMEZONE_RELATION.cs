@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class ACS_TIMEZONE_RELATION
+    {
+    }
+}

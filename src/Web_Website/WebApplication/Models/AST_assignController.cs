@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class AST_assignController
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class TA_COMP_OFF_REQ
+    {
+    }
+}

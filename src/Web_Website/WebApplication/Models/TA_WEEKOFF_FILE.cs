@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class TA_WEEKOFF_FILE
+    {
+    }
+}

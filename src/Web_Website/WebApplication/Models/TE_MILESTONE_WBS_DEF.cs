@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class TE_MILESTONE_WBS_DEF
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class aspnet_Profile
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class ta_MonthlyLeaveAllotmentSummary_extraemployeeaddedbyerror
+    {
+    }
+}

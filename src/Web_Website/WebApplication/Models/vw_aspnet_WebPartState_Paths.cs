@@ -1,0 +1,6 @@
+namespace WebApplication.Models
+{
+    public partial class vw_aspnet_WebPartState_Paths
+    {
+    }
+}
