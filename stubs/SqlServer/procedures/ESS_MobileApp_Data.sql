@@ -1,0 +1,3 @@
+SELECT LS_LVCD AS LeaveID, LS_LVNAME AS name, LS_TOTAL AS Total, LS_AVAILABLE AS Available
+FROM TA_LEAVE_SUMMARY
+WHERE @strCommand = 'LeaveMaster' AND LS_EMPID = @EmpCode;

@@ -1,0 +1,95 @@
+-- The tables of the UNO database that the stored procedures read or write, after the model
+-- classes that hold their values; only the columns that the procedures use.
+CREATE TABLE ENT_User (
+    UserID TEXT PRIMARY KEY,
+    EmployeeID TEXT,
+    Password TEXT,
+    EssEnabled INTEGER,
+    DeviceCode TEXT
+);
+
+CREATE TABLE ent_employee_personal_dtls (
+    EPD_EMPID TEXT PRIMARY KEY,
+    EPD_FIRST_NAME TEXT,
+    EPD_LAST_NAME TEXT,
+    EPD_EMAIL TEXT
+);
+
+CREATE TABLE ENT_EMPLOYEE_OFFICIAL_DTLS (
+    EOD_EMPID TEXT PRIMARY KEY,
+    EOD_JOINING_DATE TEXT,
+    EOD_LOCATION_ID TEXT,
+    EOD_DEPARTMENT_ID TEXT,
+    EOD_DESIGNATION_ID TEXT,
+    ManagerFlag INTEGER
+);
+
+CREATE TABLE ENT_HierarchyDef (
+    RowID INTEGER PRIMARY KEY,
+    Hier_Emp_ID TEXT,
+    Hier_Mgr_ID TEXT,
+    Hier_IsDeleted INTEGER
+);
+
+CREATE TABLE ENT_Reason (
+    Rec_ID INTEGER PRIMARY KEY,
+    Reason_ID TEXT,
+    Reason_Description TEXT,
+    Reason_Type TEXT,
+    Reason_IsDeleted INTEGER
+);
+
+CREATE TABLE ESS_TA_LA (
+    ESS_LA_RowID INTEGER PRIMARY KEY,
+    ESS_LA_EMPID TEXT,
+    ESS_LA_FROMDT TEXT,
+    ESS_LA_TODT TEXT,
+    ESS_LA_LVCD TEXT,
+    ESS_LA_RSNID TEXT,
+    ESS_LA_HALFDAY TEXT,
+    ESS_LA_ISDELETED INTEGER
+);
+
+CREATE TABLE ESS_TA_OD (
+    ESS_OD_RowID INTEGER PRIMARY KEY,
+    ESS_OD_EMPID TEXT,
+    ESS_OD_FROMDT TEXT,
+    ESS_OD_TODT TEXT,
+    ESS_OD_ODCD TEXT,
+    ESS_OD_RSNID TEXT,
+    ESS_OD_ISDELETED INTEGER
+);
+
+CREATE TABLE ESS_TA_OPT_HO (
+    ESS_ROW_ID INTEGER PRIMARY KEY,
+    ESS_HO_EMPID TEXT,
+    ESS_HOLIDAYD_ID TEXT,
+    ESS_HOLIDAY_DATE TEXT,
+    ESS_REMARK TEXT,
+    ESS_HO_ISDELETED INTEGER
+);
+
+CREATE TABLE ESS_TA_MA (
+    ESS_MA_RowID INTEGER PRIMARY KEY,
+    ESS_MA_EMPID TEXT,
+    ESS_MA_FROMDT TEXT,
+    ESS_MA_TODT TEXT,
+    ESS_MA_RSNID TEXT,
+    ESS_MA_ISDELETED INTEGER
+);
+
+CREATE TABLE Mobile_Attendance (
+    RowId INTEGER PRIMARY KEY,
+    EmpCode TEXT,
+    TerminalNo TEXT,
+    dtDate TEXT,
+    dtTime TEXT
+);
+
+CREATE TABLE TA_LEAVE_SUMMARY (
+    LS_EMPID TEXT,
+    LS_LVCD TEXT,
+    LS_LVNAME TEXT,
+    LS_TOTAL REAL,
+    LS_AVAILABLE REAL
+);
