@@ -19,7 +19,7 @@ namespace SqlServer
 
         readonly TcpListener listener;
         readonly SqliteConnection database;
-        readonly string folder = Path.GetDirectoryName(typeof(Server).Assembly.Location);
+        readonly string folder = Path.GetDirectoryName(new Uri(typeof(Server).Assembly.CodeBase).LocalPath);
 
         public Server(int port, string databaseFile)
         {
@@ -34,13 +34,15 @@ namespace SqlServer
         public static void Main(string[] args)
         {
             var server = new Server(int.Parse(args[0]), args[1]);
+            server.Start();
             Console.WriteLine("SQL Server stand-in listening on 127.0.0.1:" + args[0]);
-            server.Listen();
+            Thread.Sleep(Timeout.Infinite);
         }
 
         public void Start()
         {
-            new Thread(Listen) { IsBackground = true }.Start();
+            listener.Start();
+            new Thread(Accept) { IsBackground = true }.Start();
         }
 
         public void Stop()
@@ -49,9 +51,8 @@ namespace SqlServer
             database.Close();
         }
 
-        void Listen()
+        void Accept()
         {
-            listener.Start();
             while (true)
             {
                 TcpClient client;
