@@ -131,24 +131,35 @@ namespace WebApplication.Controllers
 
         public JsonResult GetLeaveDataTable(ESS_Get_All_Request_Result eSS_Get_All_Request, String empid)
         {
-            if (eSS_Get_All_Request.empcode != null)
+            if (empid != null)
             {
+                List<Dictionary<string, object>> Result = new List<Dictionary<string, object>>();
                 SqlCommand cmd = new SqlCommand("ESS_Get_All_Request", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@strCommand", "LA");
-                cmd.Parameters.AddWithValue("@EmpId", "09077234");
+                cmd.Parameters.AddWithValue("@EmpId", empid);
                 SqlDataAdapter adt = new SqlDataAdapter(cmd);
                 DataTable dt = new DataTable();
                 adt.Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
+                    foreach (DataRow dr in dt.Rows)
+                    {
+                        Dictionary<string, object> row = new Dictionary<string, object>();
+                        foreach (DataColumn dc in dt.Columns)
+                        {
+                            row[dc.ColumnName] = dr[dc];
+                        }
+                        Result.Add(row);
+                    }
                     String IsValid = "1";
                     String ItemDetail = "Valid";
 
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        IsValid = IsValid,
+                        ItemDetail = ItemDetail,
+                        Result = Result
                     });
                 }
                 else
@@ -182,6 +193,7 @@ namespace WebApplication.Controllers
         {
             if (empid != null)
             {
+                List<Dictionary<string, object>> Result = new List<Dictionary<string, object>>();
                 SqlCommand cmd = new SqlCommand("ESS_Get_All_Request", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@strCommand", "OD");
@@ -191,13 +203,23 @@ namespace WebApplication.Controllers
                 adt.Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
+                    foreach (DataRow dr in dt.Rows)
+                    {
+                        Dictionary<string, object> row = new Dictionary<string, object>();
+                        foreach (DataColumn dc in dt.Columns)
+                        {
+                            row[dc.ColumnName] = dr[dc];
+                        }
+                        Result.Add(row);
+                    }
                     String IsValid = "1";
                     String ItemDetail = "Valid";
 
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        IsValid = IsValid,
+                        ItemDetail = ItemDetail,
+                        Result = Result
                     });
                 }
                 else
@@ -231,6 +253,7 @@ namespace WebApplication.Controllers
         {
             if (empid != null)
             {
+                List<Dictionary<string, object>> Result = new List<Dictionary<string, object>>();
                 SqlCommand cmd = new SqlCommand("ESS_Get_All_Request", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@strCommand", "OP");
@@ -240,13 +263,23 @@ namespace WebApplication.Controllers
                 adt.Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
+                    foreach (DataRow dr in dt.Rows)
+                    {
+                        Dictionary<string, object> row = new Dictionary<string, object>();
+                        foreach (DataColumn dc in dt.Columns)
+                        {
+                            row[dc.ColumnName] = dr[dc];
+                        }
+                        Result.Add(row);
+                    }
                     String IsValid = "1";
                     String ItemDetail = "Valid";
 
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        IsValid = IsValid,
+                        ItemDetail = ItemDetail,
+                        Result = Result
                     });
                 }
                 else
@@ -280,6 +313,7 @@ namespace WebApplication.Controllers
         {
             if (empid != null)
             {
+                List<Dictionary<string, object>> Result = new List<Dictionary<string, object>>();
                 SqlCommand cmd = new SqlCommand("ESS_Get_All_Request", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@strCommand", "MA");
@@ -289,13 +323,23 @@ namespace WebApplication.Controllers
                 adt.Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
+                    foreach (DataRow dr in dt.Rows)
+                    {
+                        Dictionary<string, object> row = new Dictionary<string, object>();
+                        foreach (DataColumn dc in dt.Columns)
+                        {
+                            row[dc.ColumnName] = dr[dc];
+                        }
+                        Result.Add(row);
+                    }
                     String IsValid = "1";
                     String ItemDetail = "Valid";
 
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        IsValid = IsValid,
+                        ItemDetail = ItemDetail,
+                        Result = Result
                     });
                 }
                 else
@@ -387,6 +431,7 @@ namespace WebApplication.Controllers
         {
             if (empid != null)
             {
+                List<Dictionary<string, object>> Result = new List<Dictionary<string, object>>();
                 SqlCommand cmd = new SqlCommand("ESS_Get_All_Request", conn);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@strCommand", "ReasonType");
@@ -396,13 +441,23 @@ namespace WebApplication.Controllers
                 adt.Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
+                    foreach (DataRow dr in dt.Rows)
+                    {
+                        Dictionary<string, object> row = new Dictionary<string, object>();
+                        foreach (DataColumn dc in dt.Columns)
+                        {
+                            row[dc.ColumnName] = dr[dc];
+                        }
+                        Result.Add(row);
+                    }
                     String IsValid = "1";
                     String ItemDetail = "Valid";
 
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        IsValid = IsValid,
+                        ItemDetail = ItemDetail,
+                        Result = Result
                     });
                 }
                 else
