@@ -1,35 +1,29 @@
-SELECT la.ESS_LA_RowID AS primarykey, la.ESS_LA_EMPID AS empcode,
+SELECT q.primarykey, q.empcode,
        TRIM(COALESCE(p.EPD_FIRST_NAME, '') || ' ' || COALESCE(p.EPD_LAST_NAME, '')) AS name,
-       la.ESS_LA_LVCD AS leavecode, la.ESS_LA_FROMDT AS fromdate, la.ESS_LA_TODT AS todate,
-       la.ESS_LA_HALFDAY AS halfdayfalg, r.Reason_Description AS reason
-FROM ESS_TA_LA la
-LEFT JOIN ent_employee_personal_dtls p ON p.EPD_EMPID = la.ESS_LA_EMPID
-LEFT JOIN ENT_Reason r ON r.Reason_ID = la.ESS_LA_RSNID
-WHERE la.ESS_LA_EMPID = @EmpId
-  AND (@strCommand = 'LeaveHistory' OR (@strCommand = 'LA' AND COALESCE(la.ESS_LA_ISDELETED, 0) = 0))
-UNION ALL
-SELECT od.ESS_OD_RowID, od.ESS_OD_EMPID,
-       TRIM(COALESCE(p.EPD_FIRST_NAME, '') || ' ' || COALESCE(p.EPD_LAST_NAME, '')),
-       od.ESS_OD_ODCD, od.ESS_OD_FROMDT, od.ESS_OD_TODT, NULL, r.Reason_Description
-FROM ESS_TA_OD od
-LEFT JOIN ent_employee_personal_dtls p ON p.EPD_EMPID = od.ESS_OD_EMPID
-LEFT JOIN ENT_Reason r ON r.Reason_ID = od.ESS_OD_RSNID
-WHERE @strCommand = 'OD' AND od.ESS_OD_EMPID = @EmpId AND COALESCE(od.ESS_OD_ISDELETED, 0) = 0
-UNION ALL
-SELECT ho.ESS_ROW_ID, ho.ESS_HO_EMPID,
-       TRIM(COALESCE(p.EPD_FIRST_NAME, '') || ' ' || COALESCE(p.EPD_LAST_NAME, '')),
-       ho.ESS_HOLIDAYD_ID, ho.ESS_HOLIDAY_DATE, ho.ESS_HOLIDAY_DATE, NULL, ho.ESS_REMARK
-FROM ESS_TA_OPT_HO ho
-LEFT JOIN ent_employee_personal_dtls p ON p.EPD_EMPID = ho.ESS_HO_EMPID
-WHERE @strCommand = 'OP' AND ho.ESS_HO_EMPID = @EmpId AND COALESCE(ho.ESS_HO_ISDELETED, 0) = 0
-UNION ALL
-SELECT ma.ESS_MA_RowID, ma.ESS_MA_EMPID,
-       TRIM(COALESCE(p.EPD_FIRST_NAME, '') || ' ' || COALESCE(p.EPD_LAST_NAME, '')),
-       'MA', ma.ESS_MA_FROMDT, ma.ESS_MA_TODT, NULL, r.Reason_Description
-FROM ESS_TA_MA ma
-LEFT JOIN ent_employee_personal_dtls p ON p.EPD_EMPID = ma.ESS_MA_EMPID
-LEFT JOIN ENT_Reason r ON r.Reason_ID = ma.ESS_MA_RSNID
-WHERE @strCommand = 'MA' AND ma.ESS_MA_EMPID = @EmpId AND COALESCE(ma.ESS_MA_ISDELETED, 0) = 0
+       q.leavecode, q.fromdate, q.todate, q.halfdayfalg,
+       COALESCE(r.Reason_Description, q.remark) AS reason
+FROM (
+    SELECT ESS_LA_RowID AS primarykey, ESS_LA_EMPID AS empcode, ESS_LA_LVCD AS leavecode,
+           ESS_LA_FROMDT AS fromdate, ESS_LA_TODT AS todate, ESS_LA_HALFDAY AS halfdayfalg,
+           ESS_LA_RSNID AS reasonid, NULL AS remark
+    FROM ESS_TA_LA
+    WHERE @strCommand = 'LeaveHistory' OR (@strCommand = 'LA' AND COALESCE(ESS_LA_ISDELETED, 0) = 0)
+    UNION ALL
+    SELECT ESS_OD_RowID, ESS_OD_EMPID, ESS_OD_ODCD, ESS_OD_FROMDT, ESS_OD_TODT, NULL, ESS_OD_RSNID, NULL
+    FROM ESS_TA_OD
+    WHERE @strCommand = 'OD' AND COALESCE(ESS_OD_ISDELETED, 0) = 0
+    UNION ALL
+    SELECT ESS_ROW_ID, ESS_HO_EMPID, ESS_HOLIDAYD_ID, ESS_HOLIDAY_DATE, ESS_HOLIDAY_DATE, NULL, NULL, ESS_REMARK
+    FROM ESS_TA_OPT_HO
+    WHERE @strCommand = 'OP' AND COALESCE(ESS_HO_ISDELETED, 0) = 0
+    UNION ALL
+    SELECT ESS_MA_RowID, ESS_MA_EMPID, 'MA', ESS_MA_FROMDT, ESS_MA_TODT, NULL, ESS_MA_RSNID, NULL
+    FROM ESS_TA_MA
+    WHERE @strCommand = 'MA' AND COALESCE(ESS_MA_ISDELETED, 0) = 0
+) q
+LEFT JOIN ent_employee_personal_dtls p ON p.EPD_EMPID = q.empcode
+LEFT JOIN ENT_Reason r ON r.Reason_ID = q.reasonid
+WHERE q.empcode = @EmpId
 UNION ALL
 SELECT Rec_ID, NULL, Reason_Type, Reason_ID, NULL, NULL, NULL, Reason_Description
 FROM ENT_Reason
