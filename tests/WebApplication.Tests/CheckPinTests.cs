@@ -15,7 +15,7 @@ namespace WebApplication.Tests
         }
 
         [Fact]
-        public void CheckPin_answers_valid_with_or_without_a_pin()
+        public void CheckPin_answers_valid_with_a_pin_and_invalid_without()
         {
             var controller = new CheckPinController();
 
@@ -24,8 +24,8 @@ namespace WebApplication.Tests
             Assert.Equal("Valid", withPin["RequestMessage"]);
 
             var withoutPin = Data(controller.CheckPin(null));
-            Assert.Equal("1", withoutPin["Authentication"]);
-            Assert.Equal("Valid Pin", withoutPin["RequestMessage"]);
+            Assert.Equal("0", withoutPin["Authentication"]);
+            Assert.Equal("Invalid Pin", withoutPin["RequestMessage"]);
         }
     }
 }

@@ -12,6 +12,8 @@ namespace WebApplication.Tests
     {
         // "secret" encrypted under the SecurityKey of App.config (TripleDES, ECB, MD5-hashed key).
         const string SecretEncrypted = "sylkFjrM3Q4=";
+        // "secret" as a password is stored now: PBKDF2 with HMAC-SHA256.
+        const string SecretHashed = "PBKDF2$600000$VU5PdGVzdHNhbHQxNmJ5dA==$v7yav5qdKQNKL+CkZv1uIA6zgOjuFHqDfExxX+3vxSc=";
 
         readonly StandIn database;
 
@@ -26,13 +28,14 @@ namespace WebApplication.Tests
         }
 
         [Fact]
-        public void CheckLogin_answers_each_case_with_its_own_message()
+        public void CheckLogin_lets_in_the_right_password_only_and_tells_no_user_apart()
         {
             database.Sql(@"
                 INSERT INTO ENT_User (UserID, EmployeeID, Password, EssEnabled, DeviceCode) VALUES ('L1', 'L1', '" + SecretEncrypted + @"', 1, 'DEV7');
                 INSERT INTO ent_employee_personal_dtls (EPD_EMPID, EPD_FIRST_NAME, EPD_LAST_NAME, EPD_EMAIL) VALUES ('L1', 'Asha', 'Rao', 'asha@example.com');
                 INSERT INTO ENT_EMPLOYEE_OFFICIAL_DTLS (EOD_EMPID, EOD_JOINING_DATE, EOD_LOCATION_ID, EOD_DEPARTMENT_ID, EOD_DESIGNATION_ID, ManagerFlag) VALUES ('L1', '2020-01-06', 'PUNE', 'HR', 'Manager', 1);
-                INSERT INTO ENT_HierarchyDef (Hier_Emp_ID, Hier_Mgr_ID) VALUES ('L1', 'M9');");
+                INSERT INTO ENT_HierarchyDef (Hier_Emp_ID, Hier_Mgr_ID) VALUES ('L1', 'M9');
+                INSERT INTO ENT_User (UserID, EmployeeID, Password) VALUES ('L2', 'L2', '" + SecretHashed + "');");
 
             var success = Data(new CheckPinController().CheckLogin(new ESS_MOBILE_LOGIN_Result { UserID = "L1", Password = "secret" }));
             Assert.Equal("1", success["Authentication"]);
@@ -48,16 +51,34 @@ namespace WebApplication.Tests
 
             var wrongPassword = Data(new CheckPinController().CheckLogin(new ESS_MOBILE_LOGIN_Result { UserID = "L1", Password = "guess" }));
             Assert.Equal("0", wrongPassword["Authentication"]);
-            Assert.Equal("Invalid Password", wrongPassword["RequestMessage"]);
-            Assert.Equal("Asha Rao", wrongPassword["EmpName"]);
+            Assert.False(wrongPassword.ContainsKey("EmpName"));
+
+            var hashed = Data(new CheckPinController().CheckLogin(new ESS_MOBILE_LOGIN_Result { UserID = "L2", Password = "secret" }));
+            Assert.Equal("1", hashed["Authentication"]);
+            var wrongHashed = Data(new CheckPinController().CheckLogin(new ESS_MOBILE_LOGIN_Result { UserID = "L2", Password = "secreT" }));
+            Assert.Equal("0", wrongHashed["Authentication"]);
 
             var unknownUser = Data(new CheckPinController().CheckLogin(new ESS_MOBILE_LOGIN_Result { UserID = "NOBODY", Password = "secret" }));
-            Assert.Equal("Invalid UserId", unknownUser["RequestMessage"]);
-            Assert.False(unknownUser.ContainsKey("EmpName"));
+            Assert.Equal(wrongPassword, unknownUser);
 
             var missingPassword = Data(new CheckPinController().CheckLogin(new ESS_MOBILE_LOGIN_Result { UserID = "L1" }));
             Assert.Equal("0", missingPassword["Authentication"]);
             Assert.Equal("Invalid UserId", missingPassword["RequestMessage"]);
+        }
+
+        [Fact]
+        public void CheckLogin_hands_its_connection_back_when_the_controller_is_disposed()
+        {
+            // One login more than the pool's 100 connections; each controller is disposed as MVC does after
+            // its request, and stays referenced so that only Dispose can hand its connection back.
+            var controllers = new List<CheckPinController>();
+            for (int i = 0; i < 101; i++)
+            {
+                var controller = new CheckPinController();
+                controllers.Add(controller);
+                Assert.Equal("0", Data(controller.CheckLogin(new ESS_MOBILE_LOGIN_Result { UserID = "NOBODY", Password = "secret" }))["Authentication"]);
+                controller.Dispose();
+            }
         }
 
         [Fact]
@@ -100,6 +121,10 @@ namespace WebApplication.Tests
             var unknown = Data(new CheckPinController().ApplyMobileAttendance(new ESS_TA_MA(), "NOBODY", "DEV3", "10.12.2026", "09:20"));
             Assert.Equal("0", unknown["Authentication"]);
             Assert.Equal("Parameter Missing", unknown["RequestMessage"]);
+
+            var noDate = Data(new CheckPinController().ApplyMobileAttendance(new ESS_TA_MA(), "A1", "DEV3", null, "09:25"));
+            Assert.Equal("0", noDate["Authentication"]);
+            Assert.Equal("Parameter Missing", noDate["RequestMessage"]);
         }
 
         [Fact]

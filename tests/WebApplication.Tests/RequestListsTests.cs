@@ -53,6 +53,13 @@ namespace WebApplication.Tests
             var none = Data(new CheckPinController().GetODDataTable(request, "Q3"));
             Assert.Equal("Valid", none["RequestMessage"]);
             Assert.False(none.ContainsKey("Result"));
+
+            Assert.Equal("0", Data(new CheckPinController().GetLeaveDataTable(request, null))["Authentication"]);
+            Assert.Equal("0", Data(new CheckPinController().GetODDataTable(request, null))["Authentication"]);
+            Assert.Equal("0", Data(new CheckPinController().GetOPDataTable(request, null))["Authentication"]);
+            Assert.Equal("0", Data(new CheckPinController().GetMADataTable(request, null))["Authentication"]);
+            Assert.Equal("0", Data(new CheckPinController().getPersonalRequestHistory(request, null))["Authentication"]);
+            Assert.Equal("0", Data(new CheckPinController().getPersonalRequestHistoryMgr(request, null))["Authentication"]);
         }
 
         [Fact]

@@ -30,8 +30,8 @@ namespace WebApplication.Controllers
                 adt.Fill(dt);
                 if (dt.Rows.Count > 0)
                 {
-                    string pass = Encryption.EncryptDecrypt.Decrypt(Convert.ToString(dt.Rows[0]["Password"]), true);
-                    if (eNT_User.Password == pass)
+                    string pass = Convert.ToString(dt.Rows[0]["Password"]);
+                    if (Encryption.PasswordHash.Verify(eNT_User.Password, pass))
                     {
                         String Authentication = "1";
                         String EmpName = Convert.ToString(dt.Rows[0]["Emp_Name"]);
@@ -66,12 +66,10 @@ namespace WebApplication.Controllers
                     else
                     {
                         String Authentication = "0";
-                        String EmpName = Convert.ToString(dt.Rows[0]["Emp_Name"]);
-                        String RequestMessage = "Invalid Password";
+                        String RequestMessage = "Invalid UserId or Password";
                         return Json(new
                         {
                             Authentication = Authentication,
-                            EmpName = EmpName,
                             RequestMessage = RequestMessage
                         });
                     }
@@ -80,7 +78,7 @@ namespace WebApplication.Controllers
                 else
                 {
                     String Authentication = "0";
-                    String RequestMessage = "Invalid UserId";
+                    String RequestMessage = "Invalid UserId or Password";
                     return Json(new
                     {
                         Authentication = Authentication,
@@ -117,8 +115,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String Authentication = "1";
-                String RequestMessage = "Valid Pin";
+                String Authentication = "0";
+                String RequestMessage = "Invalid Pin";
                 return Json(new
                 {
                     Authentication = Authentication,
@@ -177,8 +175,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String IsValid = "1";
-                String ItemDetail = "Valid Pin";
+                String IsValid = "0";
+                String ItemDetail = "Parameter Missing";
 
                 return Json(new
                 {
@@ -237,8 +235,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String IsValid = "1";
-                String ItemDetail = "Valid Pin";
+                String IsValid = "0";
+                String ItemDetail = "Parameter Missing";
 
                 return Json(new
                 {
@@ -297,8 +295,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String IsValid = "1";
-                String ItemDetail = "Valid Pin";
+                String IsValid = "0";
+                String ItemDetail = "Parameter Missing";
 
                 return Json(new
                 {
@@ -357,8 +355,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String IsValid = "1";
-                String ItemDetail = "Valid Pin";
+                String IsValid = "0";
+                String ItemDetail = "Parameter Missing";
 
                 return Json(new
                 {
@@ -416,8 +414,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String IsValid = "1";
-                String ItemDetail = "Valid Pin";
+                String IsValid = "0";
+                String ItemDetail = "Parameter Missing";
 
                 return Json(new
                 {
@@ -475,8 +473,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String IsValid = "1";
-                String ItemDetail = "Valid Pin";
+                String IsValid = "0";
+                String ItemDetail = "Parameter Missing";
 
                 return Json(new
                 {
@@ -538,8 +536,8 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String IsValid = "1";
-                String ItemDetail = "Valid Pin";
+                String IsValid = "0";
+                String ItemDetail = "Parameter Missing";
 
                 return Json(new
                 {
@@ -612,5 +610,11 @@ namespace WebApplication.Controllers
         }
 
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                conn.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
