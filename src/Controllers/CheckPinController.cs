@@ -11,7 +11,7 @@ namespace WebApplication.Controllers
 {
     public class CheckPinController : Controller
     {
-        SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["UNOEntities"].ToString());
+        SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["UNOEntities"].ToString());
 
         public JsonResult CheckLogin(ESS_MOBILE_LOGIN_Result eNT_User)
         {
@@ -33,56 +33,38 @@ namespace WebApplication.Controllers
                     string pass = Convert.ToString(dt.Rows[0]["Password"]);
                     if (Encryption.PasswordHash.Verify(eNT_User.Password, pass))
                     {
-                        String Authentication = "1";
-                        String EmpName = Convert.ToString(dt.Rows[0]["Emp_Name"]);
-                        String ManagerFlag = Convert.ToString(dt.Rows[0]["ManagerFlag"]);
-                        String Designation = Convert.ToString(dt.Rows[0]["Designation"]);
-                        String EMAIL = Convert.ToString(dt.Rows[0]["EMAIL"]);
-                        String Location = Convert.ToString(dt.Rows[0]["Location"]);
-                        String Department = Convert.ToString(dt.Rows[0]["Department"]);
-                        String ReportingPerson = Convert.ToString(dt.Rows[0]["ReportingPerson"]);
-                        String DOJ = Convert.ToString(dt.Rows[0]["DOJ"]);
-                        String DeviceCode = Convert.ToString(dt.Rows[0]["DeviceCode"]);
-                        String EssEnabled = Convert.ToString(dt.Rows[0]["EssEnabled"]);
-                        String RequestMessage = "Success";
-
                         return Json(new
                         {
-                            Authentication = Authentication,
-                            EmpName = EmpName,
-                            ManagerFlag = ManagerFlag,
-                            Designation = Designation,
-                            EMAIL = EMAIL,
-                            Location = Location,
-                            Department = Department,
-                            ReportingPerson = ReportingPerson,
-                            DOJ = DOJ,
-                            DeviceCode = DeviceCode,
-                            EssEnabled = EssEnabled,
-                            RequestMessage = RequestMessage
-
+                            Authentication = "1",
+                            EmpName = Convert.ToString(dt.Rows[0]["Emp_Name"]),
+                            ManagerFlag = Convert.ToString(dt.Rows[0]["ManagerFlag"]),
+                            Designation = Convert.ToString(dt.Rows[0]["Designation"]),
+                            EMAIL = Convert.ToString(dt.Rows[0]["EMAIL"]),
+                            Location = Convert.ToString(dt.Rows[0]["Location"]),
+                            Department = Convert.ToString(dt.Rows[0]["Department"]),
+                            ReportingPerson = Convert.ToString(dt.Rows[0]["ReportingPerson"]),
+                            DOJ = Convert.ToString(dt.Rows[0]["DOJ"]),
+                            DeviceCode = Convert.ToString(dt.Rows[0]["DeviceCode"]),
+                            EssEnabled = Convert.ToString(dt.Rows[0]["EssEnabled"]),
+                            RequestMessage = "Success"
                         });
                     }
                     else
                     {
-                        String Authentication = "0";
-                        String RequestMessage = "Invalid UserId or Password";
                         return Json(new
                         {
-                            Authentication = Authentication,
-                            RequestMessage = RequestMessage
+                            Authentication = "0",
+                            RequestMessage = "Invalid UserId or Password"
                         });
                     }
 
                 }
                 else
                 {
-                    String Authentication = "0";
-                    String RequestMessage = "Invalid UserId or Password";
                     return Json(new
                     {
-                        Authentication = Authentication,
-                        RequestMessage = RequestMessage
+                        Authentication = "0",
+                        RequestMessage = "Invalid UserId or Password"
                     });
 
                 }
@@ -90,12 +72,10 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String Authentication = "0";
-                String RequestMessage = "Invalid UserId";
                 return Json(new
                 {
-                    Authentication = Authentication,
-                    RequestMessage = RequestMessage
+                    Authentication = "0",
+                    RequestMessage = "Invalid UserId"
                 });
             }
         }
@@ -105,22 +85,18 @@ namespace WebApplication.Controllers
         {
             if (Pin != null)
             {
-                String Authentication = "1";
-                String RequestMessage = "Valid";
                 return Json(new
                 {
-                    Authentication = Authentication,
-                    RequestMessage = RequestMessage
+                    Authentication = "1",
+                    RequestMessage = "Valid"
                 });
             }
             else
             {
-                String Authentication = "0";
-                String RequestMessage = "Invalid Pin";
                 return Json(new
                 {
-                    Authentication = Authentication,
-                    RequestMessage = RequestMessage
+                    Authentication = "0",
+                    RequestMessage = "Invalid Pin"
                 });
 
             }
@@ -150,38 +126,29 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        IsValid = IsValid,
-                        ItemDetail = ItemDetail,
+                        IsValid = "1",
+                        ItemDetail = "Valid",
                         Result = Result
                     });
                 }
                 else
                 {
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        Authentication = "1",
+                        RequestMessage = "Valid"
                     });
                 }
 
             }
             else
             {
-                String IsValid = "0";
-                String ItemDetail = "Parameter Missing";
-
                 return Json(new
                 {
-                    Authentication = IsValid,
-                    RequestMessage = ItemDetail
+                    Authentication = "0",
+                    RequestMessage = "Parameter Missing"
                 });
             }
         }
@@ -210,38 +177,29 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        IsValid = IsValid,
-                        ItemDetail = ItemDetail,
+                        IsValid = "1",
+                        ItemDetail = "Valid",
                         Result = Result
                     });
                 }
                 else
                 {
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        Authentication = "1",
+                        RequestMessage = "Valid"
                     });
                 }
 
             }
             else
             {
-                String IsValid = "0";
-                String ItemDetail = "Parameter Missing";
-
                 return Json(new
                 {
-                    Authentication = IsValid,
-                    RequestMessage = ItemDetail
+                    Authentication = "0",
+                    RequestMessage = "Parameter Missing"
                 });
             }
         }
@@ -270,38 +228,29 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        IsValid = IsValid,
-                        ItemDetail = ItemDetail,
+                        IsValid = "1",
+                        ItemDetail = "Valid",
                         Result = Result
                     });
                 }
                 else
                 {
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        Authentication = "1",
+                        RequestMessage = "Valid"
                     });
                 }
 
             }
             else
             {
-                String IsValid = "0";
-                String ItemDetail = "Parameter Missing";
-
                 return Json(new
                 {
-                    Authentication = IsValid,
-                    RequestMessage = ItemDetail
+                    Authentication = "0",
+                    RequestMessage = "Parameter Missing"
                 });
             }
         }
@@ -330,38 +279,29 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        IsValid = IsValid,
-                        ItemDetail = ItemDetail,
+                        IsValid = "1",
+                        ItemDetail = "Valid",
                         Result = Result
                     });
                 }
                 else
                 {
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        Authentication = "1",
+                        RequestMessage = "Valid"
                     });
                 }
 
             }
             else
             {
-                String IsValid = "0";
-                String ItemDetail = "Parameter Missing";
-
                 return Json(new
                 {
-                    Authentication = IsValid,
-                    RequestMessage = ItemDetail
+                    Authentication = "0",
+                    RequestMessage = "Parameter Missing"
                 });
             }
         }
@@ -389,38 +329,29 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        IsValid = IsValid,
-                        ItemDetail = ItemDetail,
+                        IsValid = "1",
+                        ItemDetail = "Valid",
                         Result = Result
                     });
                 }
                 else
                 {
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        Authentication = "1",
+                        RequestMessage = "Valid"
                     });
                 }
 
             }
             else
             {
-                String IsValid = "0";
-                String ItemDetail = "Parameter Missing";
-
                 return Json(new
                 {
-                    Authentication = IsValid,
-                    RequestMessage = ItemDetail
+                    Authentication = "0",
+                    RequestMessage = "Parameter Missing"
                 });
             }
         }
@@ -448,38 +379,29 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        IsValid = IsValid,
-                        ItemDetail = ItemDetail,
+                        IsValid = "1",
+                        ItemDetail = "Valid",
                         Result = Result
                     });
                 }
                 else
                 {
-                    String IsValid = "1";
-                    String ItemDetail = "Valid";
-
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        Authentication = "1",
+                        RequestMessage = "Valid"
                     });
                 }
 
             }
             else
             {
-                String IsValid = "0";
-                String ItemDetail = "Parameter Missing";
-
                 return Json(new
                 {
-                    Authentication = IsValid,
-                    RequestMessage = ItemDetail
+                    Authentication = "0",
+                    RequestMessage = "Parameter Missing"
                 });
             }
         }
@@ -511,38 +433,29 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String IsValid = "1";
-                    String ItemDetail = "No data available";
-
                     return Json(new
                     {
-                        IsValid = IsValid,
-                        ItemDetail = ItemDetail,
+                        IsValid = "1",
+                        ItemDetail = "No data available",
                         Result = Result
                     });
                 }
                 else
                 {
-                    String IsValid = "0";
-                    String ItemDetail = "Parameter Missing";
-
                     return Json(new
                     {
-                        Authentication = IsValid,
-                        RequestMessage = ItemDetail
+                        Authentication = "0",
+                        RequestMessage = "Parameter Missing"
                     });
                 }
 
             }
             else
             {
-                String IsValid = "0";
-                String ItemDetail = "Parameter Missing";
-
                 return Json(new
                 {
-                    Authentication = IsValid,
-                    RequestMessage = ItemDetail
+                    Authentication = "0",
+                    RequestMessage = "Parameter Missing"
                 });
             }
         }
@@ -574,24 +487,20 @@ namespace WebApplication.Controllers
                         }
                         Result.Add(row);
                     }
-                    String RequestType = "0";
-                    String RequestMessage = "Success";
                     return Json(new
                     {
-                        RequestType = RequestType,
-                        RequestMessage = RequestMessage,
+                        RequestType = "0",
+                        RequestMessage = "Success",
                         response = Result
                     });
 
                 }
                 else
                 {
-                    String RequestType = "0";
-                    String RequestMessage = "Invalid";
                     return Json(new
                     {
-                        Authentication = RequestType,
-                        RequestMessage = RequestMessage
+                        Authentication = "0",
+                        RequestMessage = "Invalid"
                     });
 
                 }
@@ -599,12 +508,10 @@ namespace WebApplication.Controllers
             }
             else
             {
-                String RequestType = "0";
-                String RequestMessage = "Invalid UserId";
                 return Json(new
                 {
-                    Authentication = RequestType,
-                    RequestMessage = RequestMessage
+                    Authentication = "0",
+                    RequestMessage = "Invalid UserId"
                 });
             }
         }
