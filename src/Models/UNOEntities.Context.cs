@@ -1985,7 +1985,7 @@ namespace WebApplication.Models
                 new System.Data.Entity.Core.Objects.ObjectParameter("NoofDays", noofDays) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("NoofDays", typeof(string));
     
-            var class1Parameter = @class != null ?
+            var classParameter = @class != null ?
                 new System.Data.Entity.Core.Objects.ObjectParameter("Class", @class) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("Class", typeof(string));
     
@@ -1997,11 +1997,11 @@ namespace WebApplication.Models
                 new System.Data.Entity.Core.Objects.ObjectParameter("REqFLTTRN", rEqFLTTRN) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("REqFLTTRN", typeof(string));
     
-            var managercommentsParameter = managerComments != null ?
+            var managerCommentsParameter = managerComments != null ?
                 new System.Data.Entity.Core.Objects.ObjectParameter("ManagerComments", managerComments) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("ManagerComments", typeof(string));
 
-            return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this).ObjectContext.ExecuteFunction<RTA_GetViewDetails_Result>("RTA_GetViewDetails", reqStatusParameter, cmdParameter, reqIdParameter, employeeIdParameter, station_fromParameter, station_toParameter, booking_dateParameter, trvaeldateParameter, travel_from_dateParameter, travel_to_dateParameter, purpose_of_visitParameter, bOARD_LODGE_rsParameter, tICKET_RsParameter, cONVEYANCE_SUNDRY_RsParameter, tOTAL_ADVANCE_REQD_RsParameter, rEASON_NOT_SETTLEDParameter, rUPEESParameter, rEQD_ONParameter, oUS_PENDING_RsParameter, noofDaysParameter, class1Parameter, hotelParameter, rEqFLTTRNParameter, managercommentsParameter);
+            return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this).ObjectContext.ExecuteFunction<RTA_GetViewDetails_Result>("RTA_GetViewDetails", reqStatusParameter, cmdParameter, reqIdParameter, employeeIdParameter, station_fromParameter, station_toParameter, booking_dateParameter, trvaeldateParameter, travel_from_dateParameter, travel_to_dateParameter, purpose_of_visitParameter, bOARD_LODGE_rsParameter, tICKET_RsParameter, cONVEYANCE_SUNDRY_RsParameter, tOTAL_ADVANCE_REQD_RsParameter, rEASON_NOT_SETTLEDParameter, rUPEESParameter, rEQD_ONParameter, oUS_PENDING_RsParameter, noofDaysParameter, classParameter, hotelParameter, rEqFLTTRNParameter, managerCommentsParameter);
         }
     
         public virtual int RTA_Insertrequest(string employee_code, string station_from, string station_to, Nullable<System.DateTime> booking_date, string trvaeldate, Nullable<System.DateTime> travel_from_date, Nullable<System.DateTime> travel_to_date, string purpose_of_visit, string bOARD_LODGE_rs, string tICKET_Rs, string cONVEYANCE_SUNDRY_Rs, string tOTAL_ADVANCE_REQD_Rs, string rEASON_NOT_SETTLED, string rUPEES, Nullable<System.DateTime> rEQD_ON, string oUS_PENDING_Rs, string noofDays, string @class, string hotel, string rEqFLTTRN) {
@@ -2073,7 +2073,7 @@ namespace WebApplication.Models
                 new System.Data.Entity.Core.Objects.ObjectParameter("NoofDays", noofDays) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("NoofDays", typeof(string));
     
-            var class1Parameter = @class != null ?
+            var classParameter = @class != null ?
                 new System.Data.Entity.Core.Objects.ObjectParameter("Class", @class) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("Class", typeof(string));
     
@@ -2085,7 +2085,7 @@ namespace WebApplication.Models
                 new System.Data.Entity.Core.Objects.ObjectParameter("REqFLTTRN", rEqFLTTRN) :
                 new System.Data.Entity.Core.Objects.ObjectParameter("REqFLTTRN", typeof(string));
 
-            return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this).ObjectContext.ExecuteFunction("RTA_Insertrequest", employee_codeParameter, station_fromParameter, station_toParameter, booking_dateParameter, trvaeldateParameter, travel_from_dateParameter, travel_to_dateParameter, purpose_of_visitParameter, bOARD_LODGE_rsParameter, tICKET_RsParameter, cONVEYANCE_SUNDRY_RsParameter, tOTAL_ADVANCE_REQD_RsParameter, rEASON_NOT_SETTLEDParameter, rUPEESParameter, rEQD_ONParameter, oUS_PENDING_RsParameter, noofDaysParameter, class1Parameter, hotelParameter, rEqFLTTRNParameter);
+            return ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this).ObjectContext.ExecuteFunction("RTA_Insertrequest", employee_codeParameter, station_fromParameter, station_toParameter, booking_dateParameter, trvaeldateParameter, travel_from_dateParameter, travel_to_dateParameter, purpose_of_visitParameter, bOARD_LODGE_rsParameter, tICKET_RsParameter, cONVEYANCE_SUNDRY_RsParameter, tOTAL_ADVANCE_REQD_RsParameter, rEASON_NOT_SETTLEDParameter, rUPEESParameter, rEQD_ONParameter, oUS_PENDING_RsParameter, noofDaysParameter, classParameter, hotelParameter, rEqFLTTRNParameter);
         }
     
         public virtual System.Data.Entity.Core.Objects.ObjectResult<Nullable<System.DateTime>> ShiftCreation(Nullable<int> pMonth, Nullable<int> pYear, string pEmployeeCode) {
